@@ -20,6 +20,10 @@ namespace XPAC_Utility
         private FTPConfig ftpconfig = new FTPConfig(0xa, 0x14);
         private int FTPAccountIdx = -1;
         private string[] strBatteryState = new string[3];
+        private int iCPUType;
+        private bool bHIVEReg;
+        private const int FTPAccountLimit_no = 10;
+        private const int User_PWD_len = 20;
 
         public XPAC_Utility()
         {
@@ -467,6 +471,247 @@ namespace XPAC_Utility
             {
                 SetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Shell\OnTop\Default", 0);
             }
+        }
+
+        private void checkBoxAutorunCE_CheckStateChanged(object sender, EventArgs e)
+        {
+            if (checkBoxAutorunCE.Checked)
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\init\Launch78", "Disk_AutoRun.exe", 256);
+            }
+            else
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\init\Launch78", "", 256);
+            }
+        }
+
+        /// <summary>
+        /// Both HIVE registry buttons: 1 for Auto Save To Flash, 0 for Manual Save To Flash.
+        /// </summary>
+        private void radioButton1_Click(object sender, EventArgs e)
+        {
+            if (radioButton1.Checked)
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\init\BootVars\RegistryFlags", 1);
+            }
+            else
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\init\BootVars\RegistryFlags", 0);
+            }
+        }
+
+        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void tabGeneral_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtbBattery1_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void timerBattery1_Tick(object sender, EventArgs e)
+        {
+            TextBox[] boxs = new TextBox[3] { txtbBattery1, txtbBattery2, txtbBattery3 };
+            for (int i = 0; i < 3; i++)
+            {
+                // Level 1 is a good battery, anything else a low one.
+                if (XPacNET.pac_GetBatteryLevel(i + 1) == 1)
+                {
+                    strBatteryState[i] = "Good";
+                }
+                else
+                {
+                    strBatteryState[i] = "Low";
+                }
+                boxs[i].Text = strBatteryState[i];
+            }
+            textBox2.Text = XPacNET.pac_GetCPUTempureture().ToString() + " C";
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            TimeServer dlg = new TimeServer();
+            dlg.ShowDialog(this);
+            dlg.Dispose();
+        }
+
+        /// <summary>
+        /// The resolutions of slider positions 1 to 5; index 0 is not used.
+        /// </summary>
+        private string[] Resolutions()
+        {
+            if (iCPUType == (int)XPacNET.EnumCPUType.ATOM)
+            {
+                return new string[6] { "", "640x480", "800x600", "1024x768", "1280x1024", "1400x1050" };
+            }
+            return new string[6] { "", "640x480", "800x600", "1024x768", "1152x864", "1280x1024" };
+        }
+
+        private void trackBar1_ValueChanged(object sender, EventArgs e)
+        {
+            labelPixels.Text = Resolutions()[trackBar1.Value];
+            buttonDisplay.Enabled = true;
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            buttonDisplay.Enabled = true;
+        }
+
+        private void buttonDisplay_Click(object sender, EventArgs e)
+        {
+            string resolution = Resolutions()[trackBar1.Value];
+            // comboBox1 index 0 to 3: 60, 70, 75 and 85 Hz.
+            UInt32[] rates = new UInt32[4] { 60, 70, 75, 85 };
+            UInt32 rate = rates[comboBox1.SelectedIndex];
+            if (iCPUType == (int)XPacNET.EnumCPUType.ATOM)
+            {
+                string[] size = resolution.Split('x');
+                SetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Width", Convert.ToUInt32(size[0]));
+                SetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Height", Convert.ToUInt32(size[1]));
+                SetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Refresh", rate);
+            }
+            else
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Geode\Resolution", resolution + "@" + rate.ToString(), 128);
+            }
+        }
+
+        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonFTPEnable.Checked)
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\IsEnabled", 1);
+            }
+            else
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\IsEnabled", 0);
+            }
+        }
+
+        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        {
+            if (radioButtonAnonymousEnable.Checked)
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\AllowAnonymous", 1);
+            }
+            else
+            {
+                SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\AllowAnonymous", 0);
+            }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            textBoxHTTP.Text = OpenDlgFolder(textBoxHTTP.Text);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            textBoxFTP.Text = OpenDlgFolder(textBoxFTP.Text);
+        }
+
+        /// <summary>
+        /// Returns the chosen folder, or the path passed in if the dialog is cancelled.
+        /// </summary>
+        public string OpenDlgFolder(string path)
+        {
+            FolderBrowserDialog dlg = new FolderBrowserDialog();
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                path = dlg.SelectedPath;
+            }
+            dlg.Dispose();
+            return path;
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            SetReg(@"HKEY_LOCAL_MACHINE\Comm\HTTPD\VROOTS\/\Default", textBoxHTTP.Text, 64);
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\DefaultDir", textBoxFTP.Text, 64);
+        }
+
+        private void tabControl_subFTP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                switch (tabControl_subFTP.SelectedIndex)
+                {
+                    case 0:
+                        ReadNetwork();
+                        break;
+                    case 1:
+                        ReadFTPLogin();
+                        break;
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Unexpected error occurs!\n" + exc.Message, "Warning!");
+            }
+        }
+
+        public void ReadFTPLogin()
+        {
+            ftpconfig.Load();
+            listViewFTP.Items.Clear();
+            for (int i = 0; i < ftpconfig.Count; i++)
+            {
+                listViewFTP.Items.Add(new ListViewItem(new string[2] { ftpconfig.User[i], ftpconfig.Password[i] }));
+            }
+            FTPAccountIdx = -1;
+        }
+
+        private void listViewFTP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listViewFTP.SelectedIndices.Count > 0)
+            {
+                FTPAccountIdx = listViewFTP.SelectedIndices[0];
+                txtFTPUsername.Text = listViewFTP.Items[FTPAccountIdx].SubItems[0].Text;
+                txtFTPPassword.Text = listViewFTP.Items[FTPAccountIdx].SubItems[1].Text;
+            }
+            else
+            {
+                FTPAccountIdx = -1;
+            }
+        }
+
+        private void btnFTPLogin_Add_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ftpconfig.Add(txtFTPUsername.Text, txtFTPPassword.Text);
+            }
+            catch (ArgumentException exc)
+            {
+                MessageBox.Show(exc.Message, "Warning !");
+                return;
+            }
+            ftpconfig.Save();
+            ReadFTPLogin();
+        }
+
+        private void btnFTPLogin_Del_Click(object sender, EventArgs e)
+        {
+            if (FTPAccountIdx < 0)
+            {
+                MessageBox.Show("Please select an account first!", "Warning !");
+                return;
+            }
+            ftpconfig.Delete(FTPAccountIdx);
+            ftpconfig.Save();
+            ReadFTPLogin();
         }
 
         /// <summary>

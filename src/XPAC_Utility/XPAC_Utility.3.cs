@@ -35,21 +35,21 @@ namespace XPAC_Utility
             Match m;
             //-----------get_CPU type-------------
 
-            if (XPacNET.XPacNET.pac_get_CPUtype() == 2)
+            if (XPacNET.pac_get_CPUtype() == 2)
             {
 
                 if (radioButtonDHCP1.Checked == false)
                 {
                     // EnableDHCP is written as 0 before the address fields are checked. An invalid
                     // IP or mask only shows a warning, and the remaining values are still written.
-                    SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\EnableDHCP", 0);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 0);
                     if (ep.IsMatch(textBoxIPAddress1.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress1.Text);
                         // Replaces the box's text with only the part the ep pattern matched, so
                         // the saved value and the displayed value are the same.
                         textBoxIPAddress1.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
                     }
                     else
                     {
@@ -68,7 +68,7 @@ namespace XPAC_Utility
                     {
                         m = ep.Match(textBoxMask1.Text);
                         textBoxMask1.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\Subnetmask", textBoxMask1.Text, 64);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\Subnetmask", textBoxMask1.Text, 64);
                     }
                     else
                     {
@@ -89,13 +89,13 @@ namespace XPAC_Utility
                         m = ep.Match(textBoxGateway1.Text);
                         textBoxGateway1.Text = m.ToString();
 
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\DefaultGateway", textBoxGateway1.Text, 64);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DefaultGateway", textBoxGateway1.Text, 64);
                     }
                     else
                     {
                         // An empty or invalid gateway is stored as an empty string rather than
                         // left unchanged.
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\DefaultGateway", "", User_PWD_len);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
 
                     if (ep.IsMatch(textBoxDNS1.Text) == true)
@@ -103,11 +103,11 @@ namespace XPAC_Utility
                         m = ep.Match(textBoxDNS1.Text);
                         textBoxDNS1.Text = m.ToString();
 
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\DNS", textBoxDNS1.Text, 64);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DNS", textBoxDNS1.Text, 64);
                     }
                     else
                     {
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\DNS", "", User_PWD_len);
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DNS", "", User_PWD_len);
                     }
                     
                 }
@@ -115,8 +115,8 @@ namespace XPAC_Utility
                 {
                     // Switching to DHCP deletes the stored DNS value and sets EnableDHCP to 1. The
                     // address, mask and gateway values are left as they are.
-                    XPacNET.XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\DNS");
-                    SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE61\\TcpIp\\EnableDHCP", 1);
+                    XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DNS");
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 1);
                    
                 }
 
@@ -192,7 +192,7 @@ namespace XPAC_Utility
                 }
                 else if (radioButtonDHCP1.Checked == true)
                 {
-                    XPacNET.XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DNS");
+                    XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DNS");
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 1);
                    
                 }
@@ -208,91 +208,12 @@ namespace XPAC_Utility
             Match m;
             //-----------get_CPU type-------------
 
-            if (XPacNET.XPacNET.pac_get_CPUtype() == 2)
+            if (XPacNET.pac_get_CPUtype() == 2)
             {
 
                 if (radioButtonDHCP2.Checked == false)
                 {
-                    SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\EnableDHCP", 0);
-                    if (ep.IsMatch(textBoxIPAddress2.Text) == true)
-                    {
-                        m = ep.Match(textBoxIPAddress2.Text);
-                        textBoxIPAddress2.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
-                    }
-                    else
-                    {
-                        DialogResult result1 = MessageBox.Show("IP input invalid!", "Warning !", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-                        if (result1 == DialogResult.Retry)
-                        {
-                            textBoxIPAddress2.Text = "";
-                            textBoxIPAddress2.Focus();
-                        }
-                        else if (result1 == DialogResult.Cancel)
-                        {
-                            tabControl.Focus();
-                        }
-                    }
-                    if (ep.IsMatch(textBoxMask2.Text) == true)
-                    {
-                        m = ep.Match(textBoxMask2.Text);
-                        textBoxMask2.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\Subnetmask", textBoxMask2.Text, 64);
-                    }
-                    else
-                    {
-                        DialogResult result1 = MessageBox.Show("Mask input invalid!", "Warning !", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
-                        if (result1 == DialogResult.Retry)
-                        {
-                            textBoxMask2.Text = "";
-                            textBoxMask2.Focus();
-                        }
-                        else if (result1 == DialogResult.Cancel)
-                        {
-                            tabControl.Focus();
-                        }
-                    }
-
-                    if (ep.IsMatch(textBoxGateway2.Text) == true)
-                    {
-                        m = ep.Match(textBoxGateway2.Text);
-                        textBoxGateway2.Text = m.ToString();
-
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\DefaultGateway", textBoxGateway2.Text, 64);
-                    }
-                    else
-                    {
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\DefaultGateway", "", User_PWD_len);
-                    }
-
-                    if (ep.IsMatch(textBoxDNS2.Text) == true)
-                    {
-                        m = ep.Match(textBoxDNS2.Text);
-                        textBoxDNS2.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\DNS", textBoxDNS2.Text, 64);
-                    }
-                    else
-                    {
-                        SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\DNS", "", User_PWD_len);
-                    }
-                  
-                }
-                else if (radioButtonDHCP2.Checked == true)
-                {
-                    XPacNET.XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\DNS");
-                    SetReg("HKEY_LOCAL_MACHINE\\Drivers\\BuiltIn\\PCI\\Instance\\E1Q51CE62\\TcpIp\\EnableDHCP", 1);
-                    
-                }
-
-            }
-            else
-            {
-                if (radioButtonDHCP2.Checked == false)
-                {
-                    // On non-type-2 CPUs this port is written under the Comm\PCI\E1Q51CE62\Parms
-                    // key.
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 0);
-                    
                     if (ep.IsMatch(textBoxIPAddress2.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress2.Text);
@@ -336,12 +257,14 @@ namespace XPAC_Utility
                     {
                         m = ep.Match(textBoxGateway2.Text);
                         textBoxGateway2.Text = m.ToString();
+
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, 64);
                     }
                     else
                     {
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
+
                     if (ep.IsMatch(textBoxDNS2.Text) == true)
                     {
                         m = ep.Match(textBoxDNS2.Text);
@@ -352,18 +275,106 @@ namespace XPAC_Utility
                     {
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DNS", "", User_PWD_len);
                     }
+                  
+                }
+                else if (radioButtonDHCP2.Checked == true)
+                {
+                    XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DNS");
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 1);
+                    
+                }
+
+            }
+            else
+            {
+                if (radioButtonDHCP2.Checked == false)
+                {
+                    // On non-type-2 CPUs this port is written under the Comm\PCI\FETCE5B2\Parms
+                    // key.
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 0);
+                    
+                    if (ep.IsMatch(textBoxIPAddress2.Text) == true)
+                    {
+                        m = ep.Match(textBoxIPAddress2.Text);
+                        textBoxIPAddress2.Text = m.ToString();
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
+                    }
+                    else
+                    {
+                        DialogResult result1 = MessageBox.Show("IP input invalid!", "Warning !", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                        if (result1 == DialogResult.Retry)
+                        {
+                            textBoxIPAddress2.Text = "";
+                            textBoxIPAddress2.Focus();
+                        }
+                        else if (result1 == DialogResult.Cancel)
+                        {
+                            tabControl.Focus();
+                        }
+                    }
+                    if (ep.IsMatch(textBoxMask2.Text) == true)
+                    {
+                        m = ep.Match(textBoxMask2.Text);
+                        textBoxMask2.Text = m.ToString();
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\Subnetmask", textBoxMask2.Text, 64);
+                    }
+                    else
+                    {
+                        DialogResult result1 = MessageBox.Show("Mask input invalid!", "Warning !", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                        if (result1 == DialogResult.Retry)
+                        {
+                            textBoxMask2.Text = "";
+                            textBoxMask2.Focus();
+                        }
+                        else if (result1 == DialogResult.Cancel)
+                        {
+                            tabControl.Focus();
+                        }
+                    }
+
+                    if (ep.IsMatch(textBoxGateway2.Text) == true)
+                    {
+                        m = ep.Match(textBoxGateway2.Text);
+                        textBoxGateway2.Text = m.ToString();
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, 64);
+                    }
+                    else
+                    {
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
+                    }
+                    if (ep.IsMatch(textBoxDNS2.Text) == true)
+                    {
+                        m = ep.Match(textBoxDNS2.Text);
+                        textBoxDNS2.Text = m.ToString();
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DNS", textBoxDNS2.Text, 64);
+                    }
+                    else
+                    {
+                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DNS", "", User_PWD_len);
+                    }
                    
                 }
                 else if (radioButtonDHCP2.Checked == true)
                 {
-                    XPacNET.XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DNS");
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 1);
+                    XPacNET.pac_RegDeleteValue("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DNS");
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 1);
                     
                 }
             }
       
         }
         
+        private void menuItem3_Click(object sender, System.EventArgs e)
+        {
+            XPacNET.pac_RegSave("HKEY_LOCAL_MACHINE");
+        }
+
+        private void menuItem4_Click(object sender, System.EventArgs e)
+        {
+            XPacNET.pac_RegSave("HKEY_LOCAL_MACHINE");
+            menuItemReboot_Click(sender, e);
+        }
+
         private void menuItemReboot_Click(object sender, System.EventArgs e)
         {
             DialogResult result = MessageBox.Show(" Are you sure to reboot this device ?", "Warning !", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2);
@@ -373,12 +384,12 @@ namespace XPAC_Utility
                 // differs from bHIVEReg.
                 if (radioButton1.Checked != bHIVEReg)
                 {
-                    XPacNET.XPacNET.pac_RegSave("HKEY_LOCAL_MACHINE"); 
+                    XPacNET.pac_RegSave("HKEY_LOCAL_MACHINE"); 
                 }
                 // Waits three seconds before calling pac_Reboot, so the save and the other work
                 // have time to finish.
                 Thread.Sleep(3000);
-                XPacNET.XPacNET.pac_Reboot();
+                XPacNET.pac_Reboot();
                
             }
         }
@@ -391,7 +402,7 @@ namespace XPAC_Utility
         }
 
         /// <summary>
-        /// Restores default settings. The FTP and HTTP roots are reset and Launch81..Launch90 are
+        /// Restores default settings. The FTP and HTTP roots are reset and Launch80..Launch89 are
         /// each set to a single space. Both ports are switched to DHCP. FTP is disabled and
         /// RegistryFlags is set to 1.
         /// </summary>
@@ -405,6 +416,7 @@ namespace XPAC_Utility
                 str = "\\windows\\www\\wwwsub";
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", str, str.ToString().Length);
                 str = " ";
+                SetReg("HKEY_LOCAL_MACHINE\\init\\Launch80", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch81", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch82", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch83", str, str.Length);
@@ -414,13 +426,19 @@ namespace XPAC_Utility
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch87", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch88", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch89", str, str.Length);
-                SetReg("HKEY_LOCAL_MACHINE\\init\\Launch90", str, str.Length);
                 radioButtonDHCP1.Checked = true;
-                // Only the Comm\PCI\FETCE5B1 and FETCE5B2 keys are written here, whatever the CPU
-                // type.
-                SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 1);
                 radioButtonDHCP2.Checked = true;
-                SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 1);
+                // The ports' keys follow the CPU type, as ReadIPConfig reads them.
+                if (XPacNET.pac_get_CPUtype() == (int)XPacNET.EnumCPUType.ATOM)
+                {
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 1);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 1);
+                }
+                else
+                {
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 1);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 1);
+                }
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\IsEnabled", 0);
                 SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\AllowAnonymous", 0);
                 SetReg("HKEY_LOCAL_MACHINE\\Software\\Microsoft\\Shell\\AutoHide\\Default", 0);
@@ -448,7 +466,7 @@ namespace XPAC_Utility
         {
             treeView.Nodes.Clear();
             int iCount;
-            iCount = XPacNET.XPacNET.pac_GetSlotCount();
+            iCount = XPacNET.pac_GetSlotCount();
             switch (iCount)
             {
                 case 3:
@@ -477,28 +495,28 @@ namespace XPAC_Utility
             // Slots are numbered from 1, and SlotName and the tree nodes are indexed to match.
             // Node i-1 must already exist, which means MultiIO has to create the nodes before this
             // loop runs.
-            for (byte i = 1; i <= XPacNET.XPacNET.pac_GetSlotCount(); i++)
+            for (byte i = 1; i <= XPacNET.pac_GetSlotCount(); i++)
             {
 
                 SlotName[i] = "";
                 string ModuleName = "No Module";
-                int iNum = XPacNET.XPacNET.pac_GetModuleName(i, ref ModuleName);
+                int iNum = XPacNET.pac_GetModuleName(i, ref ModuleName);
                 
                 // A result of 255 from pac_GetModuleName leads to the module being queried
                 // directly over the serial port.
                 if (iNum == 255)
                 {
-                    IntPtr iCom = XPacNET.XPacNET.uart_Open("");
+                    IntPtr iCom = XPacNET.uart_Open("");
                     if (iCom.ToInt32() > 0)
                     {
 
                         byte[] buff_out = new byte[32];
-                        XPacNET.XPacNET.pac_ChangeSlot(Convert.ToByte(i));
+                        XPacNET.pac_ChangeSlot(Convert.ToByte(i));
                         // The reply is read into a fixed 32-byte buffer. Substring(3) drops the
                         // first three characters of the reply, and everything after them is kept,
                         // including the trailing zero bytes.
-                        XPacNET.XPacNET.uart_SendCmd(iCom, XPacNET.XPacNET.AnsiString("$00M"), buff_out);
-                        string tempstr = XPacNET.XPacNET.WideString(buff_out);
+                        XPacNET.uart_SendCmd(iCom, XPacNET.AnsiString("$00M"), buff_out);
+                        string tempstr = XPacNET.WideString(buff_out);
                         SlotName[i] = tempstr.Substring(3);
                         buff_out.Initialize();
                     }
@@ -506,7 +524,7 @@ namespace XPAC_Utility
                     {
                         SlotName[i] = "OPEN ERR!";
                     }
-                    XPacNET.XPacNET.uart_Close(iCom);
+                    XPacNET.uart_Close(iCom);
                 }
                 else if (iNum > 0)
                 {

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Runtime.InteropServices;
 
+// The device's native calls take strings as Unicode, written in place by the Get calls.
+[module: DefaultCharSet(CharSet.Unicode)]
 
 namespace XPAC_Utility
 {
@@ -10,6 +12,7 @@ namespace XPAC_Utility
     {
         public const int LX800 = 1;
         public const int ATOM = 2;
+        public enum EnumCPUType { LX800 = XPacNET.LX800, ATOM = XPacNET.ATOM }
 
 
         [DllImport("XPacSDK_CE.dll", EntryPoint = "_pac_get_CPUtype")]
