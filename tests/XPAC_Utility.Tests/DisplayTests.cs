@@ -1,0 +1,57 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace XPAC_Utility.Tests
+{
+    public class DisplayTests : FormTest
+    {
+        private const string Intel = HKLM + @"Drivers\Display\Intel\ALL\1\General\";
+
+        [Fact]
+        public void ATOM_display_Apply_writes_what_the_page_reads_back()
+        {
+            Device[Intel + "Width"] = "dword:640";
+            Device[Intel + "Refresh"] = null;
+            Open();
+            Tab(1);
+            Assert.False(Find<Button>("buttonDisplay").Enabled);
+
+            Find<TrackBar>("trackBar1").Value = 5;
+            Assert.True(Find<Button>("buttonDisplay").Enabled);
+            Assert.Equal("1400x1050", Find<Label>("labelPixels").Text);
+            Find<ComboBox>("comboBox1").SelectedIndex = 3;
+            Click("buttonDisplay");
+
+            Assert.Equal("dword:1400", Device[Intel + "Width"]);
+            Assert.Equal("dword:1050", Device[Intel + "Height"]);
+            Assert.Equal("dword:85", Device[Intel + "Refresh"]);
+            Open();
+            Tab(1);
+            Assert.Equal(5, Find<TrackBar>("trackBar1").Value);
+            Assert.Equal(3, Find<ComboBox>("comboBox1").SelectedIndex);
+        }
+
+        [Fact]
+        public void LX800_display_Apply_writes_what_the_page_reads_back()
+        {
+            string geode = HKLM + @"SOFTWARE\Geode\Resolution";
+            Device["CPUType"] = "1";
+            Device[geode] = "640x480";
+            Open();
+            Tab(1);
+            Assert.False(Find<Button>("buttonDisplay").Enabled);
+
+            Find<ComboBox>("comboBox1").SelectedIndex = 2;
+            Assert.True(Find<Button>("buttonDisplay").Enabled);
+            Find<TrackBar>("trackBar1").Value = 4;
+            Assert.Equal("1152x864", Find<Label>("labelPixels").Text);
+            Click("buttonDisplay");
+
+            Assert.Equal("1152x864@75", Device[geode]);
+            Open();
+            Tab(1);
+            Assert.Equal(4, Find<TrackBar>("trackBar1").Value);
+            Assert.Equal(2, Find<ComboBox>("comboBox1").SelectedIndex);
+        }
+    }
+}
