@@ -9,10 +9,11 @@ namespace XPAC_Utility
     public partial class XPAC_Utility : Form
     {
         /// <summary>
-        /// Matches four dotted octets from 0 to 255. The pattern is not anchored, so it can also
+        /// Matches four dotted octets from 0 to 255, trying the three-digit forms first so that a
+        /// last octet such as 254 is not cut to 25. The pattern is not anchored, so it can also
         /// match inside a longer string.
         /// </summary>
-        public Regex ep = new Regex(@"([01]?\d\d?|2[0-4]\d|25[0-5])\." + @"([01]?\d\d?|2[0-4]\d|25[0-5])\." + @"([01]?\d\d?|2[0-4]\d|25[0-5])\." + @"([01]?\d\d?|2[0-4]\d|25[0-5])");
+        public Regex ep = new Regex(@"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)");
         public string[] SlotName = new string[8] { "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules" };
         /// <summary>
         /// The two numbers passed to the constructor are 10 and 20.
