@@ -46,6 +46,13 @@ namespace XPAC_Utility.Tests
             Find<TabControl>("tabControl_subFTP").SelectedIndex = 0;
             Assert.Equal(@"\Data\ftp", Shown("textBoxFTP"));
             Assert.Equal(@"\Data\www", Shown("textBoxHTTP"));
+
+            var dialogs = Answer("Cancel");
+            Click("btnFtpPath");
+            Click("btnHttpPath");
+            Assert.Equal(2, dialogs.Count);
+            Assert.Equal(@"\Data\ftp", Shown("textBoxFTP"));
+            Assert.Equal(@"\Data\www", Shown("textBoxHTTP"));
         }
 
         private string[] Listed()
