@@ -384,9 +384,11 @@ namespace XPAC_Utility
                     default:
                         break;
                 }
-                // Refresh rate is found by looking for a substring anywhere in the text, and the
-                // first match wins: 60, then 70, then 75. If none is found, the combo box keeps
-                // its previous selection.
+                // Refresh rate is found by looking for a substring in the text after the '@' (the
+                // resolution itself, such as 800x600, would match 60), and the first match wins:
+                // 60, then 70, then 75. If none is found, the combo box keeps its previous
+                // selection.
+                boxstr = boxstr.Substring(boxstr.IndexOf('@') + 1);
                 if (boxstr.Contains("60"))
                 {
                     comboBox1.SelectedIndex = (0);

@@ -41,17 +41,17 @@ namespace XPAC_Utility.Tests
             Tab(1);
             Assert.False(Find<Button>("buttonDisplay").Enabled);
 
-            Find<ComboBox>("comboBox1").SelectedIndex = 2;
+            Find<ComboBox>("comboBox1").SelectedIndex = 1;
             Assert.True(Find<Button>("buttonDisplay").Enabled);
-            Find<TrackBar>("trackBar1").Value = 4;
-            Assert.Equal("1152x864", Find<Label>("labelPixels").Text);
+            Find<TrackBar>("trackBar1").Value = 2;
+            Assert.Equal("800x600", Find<Label>("labelPixels").Text);
             Click("buttonDisplay");
 
-            Assert.Equal("1152x864@75", Device[geode]);
+            Assert.Equal("800x600@70", Device[geode]);
             Open();
             Tab(1);
-            Assert.Equal(4, Find<TrackBar>("trackBar1").Value);
-            Assert.Equal(2, Find<ComboBox>("comboBox1").SelectedIndex);
+            Assert.Equal(2, Find<TrackBar>("trackBar1").Value);
+            Assert.Equal(1, Find<ComboBox>("comboBox1").SelectedIndex);
         }
     }
 }
