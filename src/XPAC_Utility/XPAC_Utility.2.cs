@@ -570,6 +570,11 @@ namespace XPAC_Utility
 
         private void buttonDisplay_Click(object sender, EventArgs e)
         {
+            if (comboBox1.SelectedIndex < 0)
+            {
+                MessageBox.Show("Please select the refresh rate!", "Warning !");
+                return;
+            }
             string resolution = Resolutions()[trackBar1.Value];
             // comboBox1 index 0 to 3: 60, 70, 75 and 85 Hz.
             UInt32[] rates = new UInt32[4] { 60, 70, 75, 85 };

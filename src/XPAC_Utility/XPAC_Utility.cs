@@ -2141,6 +2141,7 @@ namespace XPAC_Utility
             // 
             // comboBox1
             // 
+            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox1.Items.Add("60 Hz");
             this.comboBox1.Items.Add("70 Hz");
             this.comboBox1.Items.Add("75 Hz");
