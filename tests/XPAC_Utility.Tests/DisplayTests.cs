@@ -32,6 +32,23 @@ namespace XPAC_Utility.Tests
         }
 
         [Fact]
+        public void Apply_with_no_refresh_rate_warns_and_writes_nothing()
+        {
+            Device[Intel + "Refresh"] = "dword:72";
+            Open();
+            Tab(1);
+            var warnings = Answer("OK");
+
+            Find<TrackBar>("trackBar1").Value = 5;
+            Click("buttonDisplay");
+
+            Assert.Equal(new[] { "Warning !" }, warnings);
+            Assert.Equal("dword:1024", Device[Intel + "Width"]);
+            Assert.Equal("dword:768", Device[Intel + "Height"]);
+            Assert.Equal("dword:72", Device[Intel + "Refresh"]);
+        }
+
+        [Fact]
         public void LX800_display_Apply_writes_what_the_page_reads_back()
         {
             string geode = HKLM + @"SOFTWARE\Geode\Resolution";
