@@ -40,16 +40,14 @@ namespace XPAC_Utility
 
                 if (radioButtonDHCP1.Checked == false)
                 {
-                    // EnableDHCP is written as 0 before the address fields are checked. An invalid
-                    // IP or mask only shows a warning, and the remaining values are still written.
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 0);
+                    // Nothing is written until the IP and mask are valid: an invalid one shows a
+                    // warning and stops here, so EnableDHCP is never 0 without an address.
                     if (ep.IsMatch(textBoxIPAddress1.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress1.Text);
                         // Replaces the box's text with only the part the ep pattern matched, so
                         // the saved value and the displayed value are the same.
                         textBoxIPAddress1.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
                     }
                     else
                     {
@@ -63,6 +61,7 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
                     if (ep.IsMatch(textBoxMask1.Text) == true)
                     {
@@ -82,7 +81,10 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 0);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
 
                     if (ep.IsMatch(textBoxGateway1.Text) == true)
                     {
@@ -125,12 +127,10 @@ namespace XPAC_Utility
             {
                 if (radioButtonDHCP1.Checked == false)
                 {
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 0);
                     if (ep.IsMatch(textBoxIPAddress1.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress1.Text);
                         textBoxIPAddress1.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
                     }
                     else
                     {
@@ -144,6 +144,7 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
                     if (ep.IsMatch(textBoxMask1.Text) == true)
                     {
@@ -164,7 +165,10 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 0);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
 
                     if (ep.IsMatch(textBoxGateway1.Text) == true)
                     {
@@ -213,12 +217,10 @@ namespace XPAC_Utility
 
                 if (radioButtonDHCP2.Checked == false)
                 {
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 0);
                     if (ep.IsMatch(textBoxIPAddress2.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress2.Text);
                         textBoxIPAddress2.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
                     }
                     else
                     {
@@ -232,6 +234,7 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
                     if (ep.IsMatch(textBoxMask2.Text) == true)
                     {
@@ -251,7 +254,10 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 0);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
 
                     if (ep.IsMatch(textBoxGateway2.Text) == true)
                     {
@@ -291,13 +297,11 @@ namespace XPAC_Utility
                 {
                     // On non-type-2 CPUs this port is written under the Comm\PCI\FETCE5B2\Parms
                     // key.
-                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 0);
                     
                     if (ep.IsMatch(textBoxIPAddress2.Text) == true)
                     {
                         m = ep.Match(textBoxIPAddress2.Text);
                         textBoxIPAddress2.Text = m.ToString();
-                        SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
                     }
                     else
                     {
@@ -311,6 +315,7 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
                     if (ep.IsMatch(textBoxMask2.Text) == true)
                     {
@@ -330,7 +335,10 @@ namespace XPAC_Utility
                         {
                             tabControl.Focus();
                         }
+                        return;
                     }
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 0);
+                    SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
 
                     if (ep.IsMatch(textBoxGateway2.Text) == true)
                     {

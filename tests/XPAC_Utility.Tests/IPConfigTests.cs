@@ -48,19 +48,28 @@ namespace XPAC_Utility.Tests
         }
 
         [Fact]
-        public void Invalid_address_warns_and_keeps_the_stored_one()
+        public void Invalid_address_or_mask_warns_and_writes_nothing()
         {
+            Device[Atom1 + "EnableDHCP"] = "dword:1";
             Device[Atom1 + "IpAddress"] = "192.168.255.1";
             Open();
             Tab(2);
             var warnings = Answer("Retry");
 
+            Click("radioButtonIP1");
             Find<TextBox>("textBoxIPAddress1").Text = "300.1.2";
+            Find<TextBox>("textBoxMask1").Text = "255.255.255.0";
+            Click("buttonSetting1");
+            Assert.Equal("", Find<TextBox>("textBoxIPAddress1").Text);
+            Find<TextBox>("textBoxIPAddress1").Text = "10.1.2.3";
+            Find<TextBox>("textBoxMask1").Text = "255.255.0";
             Click("buttonSetting1");
 
-            Assert.Equal(new[] { "Warning !" }, warnings);
-            Assert.Equal("", Find<TextBox>("textBoxIPAddress1").Text);
+            Assert.Equal(new[] { "Warning !", "Warning !" }, warnings);
+            Assert.Equal("dword:1", Device[Atom1 + "EnableDHCP"]);
             Assert.Equal("192.168.255.1", Device[Atom1 + "IpAddress"]);
+            Assert.Equal("255.255.0.0", Device[Atom1 + "Subnetmask"]);
+            Assert.Equal("192.168.0.1", Device[Atom1 + "DNS"]);
         }
 
         [Fact]
