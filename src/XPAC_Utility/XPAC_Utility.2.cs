@@ -863,69 +863,68 @@ namespace XPAC_Utility
 
         private void buttonBrowse1_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram1.Text);
             textBoxProgram1.Text = filename;
         }
 
         private void buttonBrowse2_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram2.Text);
             textBoxProgram2.Text = filename;
         }
 
         private void buttonBrowse3_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram3.Text);
             textBoxProgram3.Text = filename;
         }
 
         private void buttonBrowse4_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram4.Text);
             textBoxProgram4.Text = filename;
         }
 
         private void buttonBrowse5_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram5.Text);
             textBoxProgram5.Text = filename;
         }
 
         private void buttonBrowse6_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram6.Text);
             textBoxProgram6.Text = filename;
         }
 
         private void buttonBrowse7_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram7.Text);
             textBoxProgram7.Text = filename;
         }
 
         private void buttonBrowse8_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram8.Text);
             textBoxProgram8.Text = filename;
         }
 
         private void buttonBrowse9_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram9.Text);
             textBoxProgram9.Text = filename;
         }
 
         private void buttonBrowse10_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE();
+            string filename = OpenDlgEXE(textBoxProgram10.Text);
             textBoxProgram10.Text = filename;
         }
 
-        public string OpenDlgEXE()
+        public string OpenDlgEXE(string filename)
         {
-            // If the dialog is cancelled, the 128-space placeholder is returned and ends up in the
-            // program box. A failed load returns null instead.
-            string filename = new string(' ', 128);
+            // If the dialog is cancelled, the path passed in is returned, so the program box keeps
+            // it. A failed load returns null instead.
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
             // The filter offers .exe and .bat, the two kinds of file that can be launched at boot.
             openFileDialog1.Filter = "exe files (*.exe)|*.exe| bat files (*.bat)|*.bat";

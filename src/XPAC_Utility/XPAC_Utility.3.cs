@@ -635,52 +635,50 @@ namespace XPAC_Utility
         private void buttonRotarySwitch2_Click(object sender, System.EventArgs e)
         {
 
-            textBoxRotarySwitch2.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch2.Text = OpenDlgRotarySwitch(textBoxRotarySwitch2.Text);
 
         }
 
         private void buttonRotarySwitch3_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch3.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch3.Text = OpenDlgRotarySwitch(textBoxRotarySwitch3.Text);
         }
 
         private void buttonRotarySwitch4_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch4.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch4.Text = OpenDlgRotarySwitch(textBoxRotarySwitch4.Text);
         }
 
         private void buttonRotarySwitch5_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch5.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch5.Text = OpenDlgRotarySwitch(textBoxRotarySwitch5.Text);
         }
 
         private void buttonRotarySwitch6_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch6.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch6.Text = OpenDlgRotarySwitch(textBoxRotarySwitch6.Text);
         }
 
         private void buttonRotarySwitch7_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch7.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch7.Text = OpenDlgRotarySwitch(textBoxRotarySwitch7.Text);
         }
 
         private void buttonRotarySwitch8_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch8.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch8.Text = OpenDlgRotarySwitch(textBoxRotarySwitch8.Text);
         }
 
         private void buttonRotarySwitch9_Click(object sender, System.EventArgs e)
         {
-            textBoxRotarySwitch9.Text = OpenDlgRotarySwitch();
+            textBoxRotarySwitch9.Text = OpenDlgRotarySwitch(textBoxRotarySwitch9.Text);
         }
         /// <summary>
-        /// Returns the chosen .exe or .bat path. If the dialog is cancelled it returns 128 spaces,
-        /// and if it throws ArgumentException it returns null.
+        /// Returns the chosen .exe or .bat path. If the dialog is cancelled it returns the path
+        /// passed in, and if it throws ArgumentException it returns null.
         /// </summary>
-        public string OpenDlgRotarySwitch()
+        public string OpenDlgRotarySwitch(string data)
         {
-
-            string data = new string(' ', 128);
 
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = "exe files (*.exe)|*.exe| bat files (*.bat)|*.bat";

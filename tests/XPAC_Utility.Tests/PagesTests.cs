@@ -34,6 +34,10 @@ namespace XPAC_Utility.Tests
             {
                 Assert.Equal(@"\app" + i + ".exe", Shown("textBoxProgram" + (i + 1)));
             }
+            var dialogs = Answer("Cancel");
+            Click("buttonBrowse1");
+            Assert.Single(dialogs);
+            Assert.Equal(@"\app0.exe", Shown("textBoxProgram1"));
 
             Find<TextBox>("textBoxProgram3").Text = @"\Micro_SD\new.exe";
             Click("buttonAutoExecutionSetting");
@@ -61,6 +65,9 @@ namespace XPAC_Utility.Tests
             {
                 Assert.Equal(@"\rotary" + i + ".exe", Shown("textBoxRotarySwitch" + i));
             }
+            var dialogs = Answer("Cancel");
+            Click("buttonRotarySwitch2");
+            Assert.Single(dialogs);
 
             Find<TextBox>("textBoxRotarySwitch9").Text = @"\Micro_SD\nine.exe";
             Click("buttonRotarySwitch");
