@@ -571,10 +571,11 @@ namespace XPAC_Utility
                                         break;
                                 }
                             }
-                            // Records that at least one module of a listed type was found. The
-                            // initialize button only reads this flag in the default branch, so a
-                            // slot processed later decides whether the button is enabled.
+                            // Records that at least one module of a listed type was found, and
+                            // enables the initialize button; a later slot of another type keeps it
+                            // enabled through this flag in the default branch.
                             bool_ab = true;
+                            buttonInitializeMultiIOModules.Enabled = true;
                             break;
                         //2Ch  I6Ch
                         case 0x00000070: // Module ID: 112
@@ -601,11 +602,13 @@ namespace XPAC_Utility
                                 }
                             }
                             bool_ab = true;
+                            buttonInitializeMultiIOModules.Enabled = true;
                             break;
                         case 0x00000071: // Module ID: 113
                         case 0x0000008F: // Module ID: 143
-                        // Module IDs 113, 143 and any unlisted ID get no channel nodes. They only
-                        // update the enabled state of the initialize button.
+                        // Module IDs 113, 143 and any unlisted ID get no channel nodes. They keep
+                        // the initialize button enabled if a listed module came before, and
+                        // disable it otherwise.
                         default:
                             if (bool_ab == true) buttonInitializeMultiIOModules.Enabled = true;
                             else buttonInitializeMultiIOModules.Enabled = false;

@@ -99,6 +99,7 @@ namespace XPAC_Utility.Tests
             Assert.Equal(new[] { "MSB1", "MSB2" }, slots[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
             Assert.Equal("Slot 4: 8-Ch AI", Displayed(slots[3].Text));
             Assert.Empty(slots[3].Nodes);
+            Assert.True(Find<Button>("buttonInitializeMultiIOModules").Enabled);
         }
     }
 }
