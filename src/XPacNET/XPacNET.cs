@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices ;
+using System.Text;
 
 namespace XPacNET
 {
@@ -54,7 +55,7 @@ namespace XPacNET
 			public static extern int pac_LoadModule(string ModuleName);
 
 		[DllImport("XPacManWinCE.dll", CharSet=CharSet.Ansi , SetLastError=true )]
-			public static extern int pac_GetModuleName(byte bySlot, ref string ModuleName);
+			public static extern int pac_GetModuleName(byte bySlot, StringBuilder ModuleName);
 
 		[DllImport("XPacManWinCE.dll", CharSet=CharSet.Ansi , SetLastError=true )]
 			public static extern int pac_GetSlotCount();
