@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 namespace XPAC_Utility
 {
@@ -81,10 +82,10 @@ namespace XPAC_Utility
 
         private string GetReg(string KeyName)
         {
-            // A NUL-filled buffer: a missing value leaves it empty, and the read text ends at its NUL.
-            string str = new string('\0', Length + 1);
-            XPacNET.pac_RegGetString(KeyName, str, (uint)(str.Length * 2));
-            return str.TrimEnd('\0');
+            // An empty buffer: a missing value leaves it empty.
+            StringBuilder str = new StringBuilder(Length + 1);
+            XPacNET.pac_RegGetString(KeyName, str, (uint)((Length + 1) * 2));
+            return str.ToString();
         }
 
         private void SetReg(string KeyName, string assignStr)

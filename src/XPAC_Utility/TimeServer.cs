@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Text;
 using System.Windows.Forms;
 
 
@@ -88,10 +89,10 @@ namespace XPAC_Utility
 
         void TimeServer_Load(object sender, EventArgs e)
 		{
-            // A NUL-filled buffer: a missing value leaves it empty, and the read text ends at its NUL.
-            string str = new string('\0', ServerLength);
+            // An empty buffer: a missing value leaves it empty.
+            StringBuilder str = new StringBuilder(ServerLength);
             XPacNET.pac_RegGetString(ServerKey, str, ServerLength * 2);
-            textBoxServer.Text = str.TrimEnd('\0');
+            textBoxServer.Text = str.ToString();
 		}
         void buttonOK_Click(object sender, EventArgs e)
 		{

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using System.Reflection;
+using System.Text;
 
 namespace XPAC_Utility
 {
@@ -120,7 +121,7 @@ namespace XPAC_Utility
         public void ReadIPConfig()
         {
             UInt32 Parmdata;
-            string boxstr = new string(' ', 64);
+            StringBuilder boxstr = new StringBuilder(64);
 
             // ATOM boards keep their network settings under the E1Q51CE6x adapter keys, and other
             // CPUs use FETCE5Bx. Interface 1 ends in 1 and interface 2 ends in 2.
@@ -158,7 +159,7 @@ namespace XPAC_Utility
             }
             else if (Parmdata == 1)
             {
-                boxstr = new string(' ', 64);
+                boxstr = new StringBuilder(64);
                 radioButtonDHCP1.Checked = true;
                 textBoxIPAddress1.Text = " ";
                 textBoxMask1.Text = " ";
@@ -221,7 +222,7 @@ namespace XPAC_Utility
             }
             else if (Parmdata == 1)
             {
-                string tempboxstr = new string(' ', 64);
+                StringBuilder tempboxstr = new StringBuilder(64);
                 radioButtonDHCP2.Checked = true;
                 textBoxIPAddress2.Text = " ";
                 textBoxMask2.Text = " ";
@@ -723,18 +724,16 @@ namespace XPAC_Utility
         }
 
         /// <summary>
-        /// Reads a registry string value into a fresh space-filled buffer and returns the whole
-        /// buffer. Callers match with Contains or Substring rather than exact equality because the
-        /// text arrives padded.
+        /// Reads a registry string value into a fresh space-filled buffer and returns the text read.
+        /// A missing value leaves the buffer as it is, so the result is then 256 spaces.
         /// </summary>
         private string GetReg(string KeyName, int Length)
         {
-            string str = new string(' ', 256);
+            StringBuilder str = new StringBuilder(new string(' ', 256));
             // The size passed on is Length shifted left by two, so a request of 64 becomes 256 and
-            // 128 becomes 512. The result is always a 256-character string, padded with spaces
-            // wherever the registry value is shorter.
+            // 128 becomes 512.
             XPacNET.pac_RegGetString(KeyName, str, (UInt32)(Length << 2));
-            return str;
+            return str.ToString();
         }
 
         /// <summary>
@@ -818,8 +817,8 @@ namespace XPAC_Utility
         private void GetDotNetCFVersion()
         {
             UInt32 date;
-            string ValueName = new string(' ', 16);
-            string ValueName1 = new string(' ', 16);
+            StringBuilder ValueName = new StringBuilder(new string(' ', 16));
+            StringBuilder ValueName1 = new StringBuilder(new string(' ', 16));
             date = XPacNET.pac_RegCountValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\.NETCompactFramework");
             
             // With a single value name under the key, that name is shown directly. Any other count
@@ -827,7 +826,7 @@ namespace XPAC_Utility
             if (date == 1)
             {
                 XPacNET.pac_RegGetValueByIndex(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\.NETCompactFramework", 0, ValueName);
-                textBoxNETCF.Text = ValueName;
+                textBoxNETCF.Text = ValueName.ToString();
             }
             else
             {
@@ -836,21 +835,21 @@ namespace XPAC_Utility
                 // Only the leading character of each value name is compared as a number. For
                 // example, "3.5..." against "2.0..." picks 3.5. A name that does not start with a
                 // digit makes Convert throw here.
-                if (Convert.ToInt32(ValueName.Substring(0, 1)) > Convert.ToInt32(ValueName1.Substring(0, 1)))
+                if (Convert.ToInt32(ValueName.ToString(0, 1)) > Convert.ToInt32(ValueName1.ToString(0, 1)))
                 {
-                    textBoxNETCF.Text = ValueName;
+                    textBoxNETCF.Text = ValueName.ToString();
                 }
                 else
                 {
-                    textBoxNETCF.Text = ValueName1;
+                    textBoxNETCF.Text = ValueName1.ToString();
                 }
             }
         }
         private void GetSQLVersion()
         {
-            string str = new string(' ', 32);
+            StringBuilder str = new StringBuilder(new string(' ', 32));
             XPacNET.pac_RegGetString(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Microsoft SQL Server Compact Edition\v3.5\Version", str, 32);
-            textBoxSQL.Text = str;
+            textBoxSQL.Text = str.ToString();
         }
         private int GetCPLDVersion()
         {

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using System.Runtime.InteropServices;
 
-// The device's native calls take strings as Unicode, written in place by the Get calls.
+// The device's native calls take strings as Unicode, and the Get calls write Unicode text into a
+// StringBuilder buffer.
 [module: DefaultCharSet(CharSet.Unicode)]
 
 namespace XPAC_Utility
@@ -51,7 +52,7 @@ namespace XPAC_Utility
         [DllImport("XPAC_Utility.dll")]
         public static extern bool pac_RegSetDWORD(string KeyName, uint assignVal);
         [DllImport("XPAC_Utility.dll")]
-        public static extern bool pac_RegGetString(string KeyName, string lpData, uint dwLength);
+        public static extern bool pac_RegGetString(string KeyName, StringBuilder lpData, uint dwLength);
         [DllImport("XPAC_Utility.dll")]
         public static extern uint pac_RegGetDWORD(string KeyName);
         [DllImport("XPAC_Utility.dll")]
@@ -67,9 +68,9 @@ namespace XPAC_Utility
         [DllImport("XPAC_Utility.dll")]
         public static extern uint pac_RegCountValue(string KeyName);
         [DllImport("XPAC_Utility.dll")]
-        public static extern bool pac_RegGetKeyByIndex(string KeyName, uint dwIndex, string lpName);
+        public static extern bool pac_RegGetKeyByIndex(string KeyName, uint dwIndex, StringBuilder lpName);
         [DllImport("XPAC_Utility.dll")]
-        public static extern bool pac_RegGetValueByIndex(string KeyName, uint dwIndex, string lpName);
+        public static extern bool pac_RegGetValueByIndex(string KeyName, uint dwIndex, StringBuilder lpName);
         [DllImport("XPAC_Utility.dll")]
         public static extern uint pac_RegGetKeyInfo(string KeyName);
         [DllImport("XPAC_Utility.dll")]
