@@ -303,10 +303,7 @@ namespace XPAC_Utility
         /// <summary>
         /// Builds the whole window. Every tab page, panel and the form itself suspends layout
         /// before its children are added and resumes it after. Keep new controls between those
-        /// calls so they are not laid out one by one. Event wiring here does not follow control
-        /// names. The HTTP "..." button goes to button2_Click, the FTP "..." button to
-        /// button3_Click, HTTP Apply to button4_Click and FTP Apply to button5_Click. Check the
-        /// handler, not the control name, before changing one of them.
+        /// calls so they are not laid out one by one.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1592,7 +1589,7 @@ namespace XPAC_Utility
             this.btnHttpPath.Size = new System.Drawing.Size(28, 23);
             this.btnHttpPath.TabIndex = 32;
             this.btnHttpPath.Text = "...";
-            this.btnHttpPath.Click += new System.EventHandler(this.button2_Click);
+            this.btnHttpPath.Click += new System.EventHandler(this.btnHttpPath_Click);
             // 
             // btnFtpPath
             // 
@@ -1601,7 +1598,7 @@ namespace XPAC_Utility
             this.btnFtpPath.Size = new System.Drawing.Size(28, 23);
             this.btnFtpPath.TabIndex = 31;
             this.btnFtpPath.Text = "...";
-            this.btnFtpPath.Click += new System.EventHandler(this.button3_Click);
+            this.btnFtpPath.Click += new System.EventHandler(this.btnFtpPath_Click);
             // 
             // buttonHTTP
             // 
@@ -1610,7 +1607,7 @@ namespace XPAC_Utility
             this.buttonHTTP.Size = new System.Drawing.Size(72, 23);
             this.buttonHTTP.TabIndex = 28;
             this.buttonHTTP.Text = "Apply";
-            this.buttonHTTP.Click += new System.EventHandler(this.button4_Click);
+            this.buttonHTTP.Click += new System.EventHandler(this.buttonHTTP_Click);
             // 
             // buttonFTP
             // 
@@ -1619,7 +1616,7 @@ namespace XPAC_Utility
             this.buttonFTP.Size = new System.Drawing.Size(72, 23);
             this.buttonFTP.TabIndex = 27;
             this.buttonFTP.Text = "Apply";
-            this.buttonFTP.Click += new System.EventHandler(this.button5_Click);
+            this.buttonFTP.Click += new System.EventHandler(this.buttonFTP_Click);
             // 
             // textBoxHTTP
             // 
@@ -1658,7 +1655,7 @@ namespace XPAC_Utility
             this.radioButtonAnonymousEnable.Size = new System.Drawing.Size(82, 20);
             this.radioButtonAnonymousEnable.TabIndex = 2;
             this.radioButtonAnonymousEnable.Text = "Enable";
-            this.radioButtonAnonymousEnable.CheckedChanged += new System.EventHandler(this.radioButton4_CheckedChanged);
+            this.radioButtonAnonymousEnable.CheckedChanged += new System.EventHandler(this.radioButtonAnonymousEnable_CheckedChanged);
             // 
             // panel2
             // 
@@ -1683,7 +1680,7 @@ namespace XPAC_Utility
             this.radioButtonFTPEnable.Size = new System.Drawing.Size(82, 20);
             this.radioButtonFTPEnable.TabIndex = 2;
             this.radioButtonFTPEnable.Text = "Enable";
-            this.radioButtonFTPEnable.CheckedChanged += new System.EventHandler(this.radioButton6_CheckedChanged);
+            this.radioButtonFTPEnable.CheckedChanged += new System.EventHandler(this.radioButtonFTPEnable_CheckedChanged);
             // 
             // labelHTTPDownload
             // 

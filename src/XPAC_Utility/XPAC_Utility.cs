@@ -593,7 +593,7 @@ namespace XPAC_Utility
             }
         }
 
-        private void radioButton6_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonFTPEnable_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButtonFTPEnable.Checked)
             {
@@ -605,7 +605,7 @@ namespace XPAC_Utility
             }
         }
 
-        private void radioButton4_CheckedChanged(object sender, EventArgs e)
+        private void radioButtonAnonymousEnable_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButtonAnonymousEnable.Checked)
             {
@@ -617,12 +617,12 @@ namespace XPAC_Utility
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnHttpPath_Click(object sender, EventArgs e)
         {
             textBoxHTTP.Text = OpenDlgFolder(textBoxHTTP.Text);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnFtpPath_Click(object sender, EventArgs e)
         {
             textBoxFTP.Text = OpenDlgFolder(textBoxFTP.Text);
         }
@@ -641,12 +641,12 @@ namespace XPAC_Utility
             return path;
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void buttonHTTP_Click(object sender, EventArgs e)
         {
             SetReg(@"HKEY_LOCAL_MACHINE\Comm\HTTPD\VROOTS\/\Default", textBoxHTTP.Text, 64);
         }
 
-        private void button5_Click(object sender, EventArgs e)
+        private void buttonFTP_Click(object sender, EventArgs e)
         {
             SetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\DefaultDir", textBoxFTP.Text, 64);
         }
