@@ -35,7 +35,7 @@ namespace XPAC_Utility
             Match m;
             //-----------get_CPU type-------------
 
-            if (XPacNET.pac_get_CPUtype() == 2)
+            if (XPacNET.pac_get_CPUtype() == (int)XPacNET.EnumCPUType.ATOM)
             {
 
                 if (radioButtonDHCP1.Checked == false)
@@ -212,7 +212,7 @@ namespace XPAC_Utility
             Match m;
             //-----------get_CPU type-------------
 
-            if (XPacNET.pac_get_CPUtype() == 2)
+            if (XPacNET.pac_get_CPUtype() == (int)XPacNET.EnumCPUType.ATOM)
             {
 
                 if (radioButtonDHCP2.Checked == false)
@@ -295,7 +295,7 @@ namespace XPAC_Utility
             {
                 if (radioButtonDHCP2.Checked == false)
                 {
-                    // On non-type-2 CPUs this port is written under the Comm\PCI\FETCE5B2\Parms
+                    // On CPUs other than ATOM this port is written under the Comm\PCI\FETCE5B2\Parms
                     // key.
                     
                     if (ep.IsMatch(textBoxIPAddress2.Text) == true)

@@ -16,10 +16,7 @@ namespace XPAC_Utility
         /// </summary>
         public Regex ep = new Regex(@"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)");
         public string[] SlotName = new string[8] { "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules" };
-        /// <summary>
-        /// The two numbers passed to the constructor are 10 and 20.
-        /// </summary>
-        private FTPConfig ftpconfig = new FTPConfig(0xa, 0x14);
+        private FTPConfig ftpconfig = new FTPConfig(FTPAccountLimit_no, User_PWD_len);
         private int FTPAccountIdx = -1;
         private string[] strBatteryState = new string[3];
         private int iCPUType;
