@@ -497,9 +497,9 @@ namespace XPAC_Utility
         }
         public void Detect()
         {
-            bool bool_ab;
+            bool bMultiPort;
 
-            bool_ab = false;
+            bMultiPort = false;
             // Slots are numbered from 1, and SlotName and the tree nodes are indexed to match.
             // Node i-1 must already exist, which means MultiIO has to create the nodes before this
             // loop runs.
@@ -574,7 +574,7 @@ namespace XPAC_Utility
                             // Records that at least one module of a listed type was found, and
                             // enables the initialize button; a later slot of another type keeps it
                             // enabled through this flag in the default branch.
-                            bool_ab = true;
+                            bMultiPort = true;
                             buttonInitializeMultiIOModules.Enabled = true;
                             break;
                         //2Ch  I6Ch
@@ -601,7 +601,7 @@ namespace XPAC_Utility
                                         break;
                                 }
                             }
-                            bool_ab = true;
+                            bMultiPort = true;
                             buttonInitializeMultiIOModules.Enabled = true;
                             break;
                         case 0x00000071: // Module ID: 113
@@ -610,7 +610,7 @@ namespace XPAC_Utility
                         // the initialize button enabled if a listed module came before, and
                         // disable it otherwise.
                         default:
-                            if (bool_ab == true) buttonInitializeMultiIOModules.Enabled = true;
+                            if (bMultiPort == true) buttonInitializeMultiIOModules.Enabled = true;
                             else buttonInitializeMultiIOModules.Enabled = false;
                             break;
 

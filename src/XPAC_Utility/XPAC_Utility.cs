@@ -308,15 +308,15 @@ namespace XPAC_Utility
 
         public void ReadDisplay()
         {
-            UInt32 ikk;
+            UInt32 idata;
             string boxstr = new string(' ', 128);
 
             if (XPacNET.pac_get_CPUtype() == (int)XPacNET.EnumCPUType.ATOM)
             {
-                ikk = GetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Width");
+                idata = GetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Width");
                 // Maps the ATOM width in pixels to slider positions 1 to 5. An unlisted width
                 // leaves the slider where it was.
-                switch (ikk)
+                switch (idata)
                 {
                     case 640:
                         trackBar1.Value = 1;
@@ -336,9 +336,9 @@ namespace XPAC_Utility
                     default:
                         break;
                 }
-                ikk = GetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Refresh");
+                idata = GetReg(@"HKEY_LOCAL_MACHINE\Drivers\Display\Intel\ALL\1\General\Refresh");
                 // Unlisted refresh rates leave the combo box selection unchanged.
-                switch (ikk)
+                switch (idata)
                 {
                     case 60:
                         comboBox1.SelectedIndex = (0);
@@ -761,7 +761,7 @@ namespace XPAC_Utility
             // has eight entries only so that the slot number can index it directly.
             TextBox[] boxs = new TextBox[8] { textBoxSlot1, textBoxSlot1, textBoxSlot2, textBoxSlot3, textBoxSlot4, textBoxSlot5, textBoxSlot6, textBoxSlot7 };
             string boxstr;
-            int i,iSTate=0;
+            int i,iState=0;
             for(i=1;i<8;i++)
             {
                 boxs[i].Text = " ";
@@ -769,8 +769,8 @@ namespace XPAC_Utility
                 // A return of 255 sends the slot through the serial query below, and a positive
                 // return means the module name is already in boxstr. Any other value leaves the
                 // box holding the single space set above.
-                iSTate=XPacNET.pac_GetModuleName((byte)i,ref boxstr);
-                if (iSTate == 255)
+                iState=XPacNET.pac_GetModuleName((byte)i,ref boxstr);
+                if (iState == 255)
                 {
                     IntPtr serial = IntPtr.Zero;
                     // Opens the default serial port, passing an empty string as its name. Only a
@@ -799,7 +799,7 @@ namespace XPAC_Utility
                         boxs[i].Text = "OPEN ERR!";
                     }
                 }
-                else if (iSTate > 0)
+                else if (iState > 0)
                 {
                     boxs[i].Text = boxstr;
                     boxstr = " ";
@@ -813,14 +813,14 @@ namespace XPAC_Utility
 
         private void GetDotNetCFVersion()
         {
-            UInt32 date;
+            UInt32 count;
             StringBuilder ValueName = new StringBuilder(new string(' ', 16));
             StringBuilder ValueName1 = new StringBuilder(new string(' ', 16));
-            date = XPacNET.pac_RegCountValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\.NETCompactFramework");
+            count = XPacNET.pac_RegCountValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\.NETCompactFramework");
             
             // With a single value name under the key, that name is shown directly. Any other count
             // reads indexes 0 and 1 and shows the one with the higher major digit.
-            if (date == 1)
+            if (count == 1)
             {
                 XPacNET.pac_RegGetValueByIndex(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\.NETCompactFramework", 0, ValueName);
                 textBoxNETCF.Text = ValueName.ToString();

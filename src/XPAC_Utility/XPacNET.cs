@@ -48,7 +48,7 @@ namespace XPAC_Utility
         [DllImport("XPAC_Utility.dll")]
         public static extern bool pac_RegSave(string KeyName);
         [DllImport("XPAC_Utility.dll")]
-        public static extern bool pac_RegSetString(string KeyName,  string assignStr, uint dwLenth);
+        public static extern bool pac_RegSetString(string KeyName,  string assignStr, uint dwLength);
         [DllImport("XPAC_Utility.dll")]
         public static extern bool pac_RegSetDWORD(string KeyName, uint assignVal);
         [DllImport("XPAC_Utility.dll")]
@@ -152,12 +152,12 @@ namespace XPAC_Utility
         public static byte[] AnsiString([In] String str)
         {
             Encoding ansi = Encoding.ASCII;
-            Encoding unilib = Encoding.Unicode;
-            byte[] unilibBytes;
+            Encoding unicode = Encoding.Unicode;
+            byte[] unicodeBytes;
             byte[] ansiBytes;
 
-            unilibBytes = unilib.GetBytes(str);
-            ansiBytes = Encoding.Convert(unilib, ansi, unilibBytes);
+            unicodeBytes = unicode.GetBytes(str);
+            ansiBytes = Encoding.Convert(unicode, ansi, unicodeBytes);
 
             // The extra element stays zero and terminates the string for the native side.
             // Characters outside ASCII have already become '?' during conversion.

@@ -21,10 +21,10 @@ namespace XPacNET
 		public static extern int pac_RegDeleteValue(string subkey);
 
 		[DllImport("coredll.dll")]
-		public static extern int pac_RegSetValue_DWORD(string hkey,uint uints);
+		public static extern int pac_RegSetValue_DWORD(string hkey,uint value);
 
 		[DllImport("coredll.dll")]
-		public static extern int pac_RegSetValue_SZ(string hkey,string value,int nice);
+		public static extern int pac_RegSetValue_SZ(string hkey,string value,int nSize);
 
 		[DllImport("coredll.dll")]
 		public static extern int pac_RegGetValue_DWORD(string hkey,uint buffer);
