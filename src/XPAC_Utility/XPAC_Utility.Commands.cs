@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using XPacNET;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
 using System.Threading;
@@ -420,9 +419,9 @@ namespace XPAC_Utility
             if (result == DialogResult.Yes)
             {
                 string str = "\\Temp";
-                SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", str, str.ToString().Length);
+                SetReg("HKEY_LOCAL_MACHINE\\Comm\\FTPD\\DefaultDir", str, str.Length);
                 str = "\\windows\\www\\wwwsub";
-                SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", str, str.ToString().Length);
+                SetReg("HKEY_LOCAL_MACHINE\\Comm\\HTTPD\\VROOTS\\/\\Default", str, str.Length);
                 str = " ";
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch80", str, str.Length);
                 SetReg("HKEY_LOCAL_MACHINE\\init\\Launch81", str, str.Length);
@@ -473,8 +472,7 @@ namespace XPAC_Utility
         public void MultiIO()
         {
             treeView.Nodes.Clear();
-            int iCount;
-            iCount = XPacNET.pac_GetSlotCount();
+            int iCount = XPacNET.pac_GetSlotCount();
             switch (iCount)
             {
                 case 3:
@@ -497,9 +495,7 @@ namespace XPAC_Utility
         }
         public void Detect()
         {
-            bool bMultiPort;
-
-            bMultiPort = false;
+            bool bMultiPort = false;
             // Slots are numbered from 1, and SlotName and the tree nodes are indexed to match.
             // Node i-1 must already exist, which means MultiIO has to create the nodes before this
             // loop runs.
@@ -519,7 +515,7 @@ namespace XPAC_Utility
                     {
 
                         byte[] buff_out = new byte[32];
-                        XPacNET.pac_ChangeSlot(Convert.ToByte(i));
+                        XPacNET.pac_ChangeSlot(i);
                         // The reply is read into a fixed 32-byte buffer. Substring(3) drops the
                         // first three characters of the reply, and everything after them is kept,
                         // including the trailing zero bytes.
@@ -689,7 +685,6 @@ namespace XPAC_Utility
             {
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
-                    data = "";
                     data = dlg.FileName;
                     
                 }

@@ -62,9 +62,7 @@ namespace XPAC_Utility
         }
         public void ReadGeneral()
         {
-            UInt32 idata1 = 0;
-            UInt32 idata2 = 0;
-            idata1 = GetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Shell\AutoHide\Default");
+            UInt32 idata1 = GetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Shell\AutoHide\Default");
             if (idata1 == 1)
             {
                 checkBoxAutoHide.Checked = true;
@@ -73,7 +71,7 @@ namespace XPAC_Utility
             {
                 checkBoxAutoHide.Checked = false;
             }
-            idata2 = GetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Shell\OnTop\Default");
+            UInt32 idata2 = GetReg(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Shell\OnTop\Default");
             if (idata2 == 1)
             {
                 checkBoxAlwaysOnTop.Checked = true;
@@ -100,8 +98,7 @@ namespace XPAC_Utility
                 bHIVEReg = false;
             }
             timerBattery1.Enabled = true;
-            string boxstr = new string(' ', 256);
-            boxstr = GetReg(@"HKEY_LOCAL_MACHINE\init\Launch78", 256);
+            string boxstr = GetReg(@"HKEY_LOCAL_MACHINE\init\Launch78", 256);
             // The autorun box counts as checked whenever Launch78 mentions Disk_AutoRun.exe
             // anywhere in its padded text.
             if (boxstr.Contains("Disk_AutoRun.exe"))
@@ -253,9 +250,7 @@ namespace XPAC_Utility
             UInt32 Parmdata = 0, Parmdata1;
             Parmdata = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\IsEnabled");
             Parmdata1 = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\AllowAnonymous");
-            textBoxFTP.Text = " ";
             textBoxFTP.Text = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\DefaultDir", 64);
-            textBoxHTTP.Text = " ";
             textBoxHTTP.Text = GetReg(@"HKEY_LOCAL_MACHINE\Comm\HTTPD\VROOTS\/\Default", 64);
             if (Parmdata == 0)
             {
@@ -280,7 +275,7 @@ namespace XPAC_Utility
             // buttonAutoExecutionSetting_Click writes back to the same ten names.
             TextBox[] boxs = new TextBox[FTPAccountLimit_no] {textBoxProgram1,textBoxProgram2,textBoxProgram3,textBoxProgram4,textBoxProgram5
                                                           ,textBoxProgram6,textBoxProgram7,textBoxProgram8,textBoxProgram9,textBoxProgram10};
-            string boxstr = new string(' ', 128);
+            string boxstr;
             int i;
 
             for (i = 0; i < FTPAccountLimit_no; i++)
@@ -294,7 +289,7 @@ namespace XPAC_Utility
         {
             TextBox[] boxs = new TextBox[FTPAccountLimit_no] {textBoxRotarySwitch0,textBoxRotarySwitch1,textBoxRotarySwitch2,textBoxRotarySwitch3,textBoxRotarySwitch4
                                                           ,textBoxRotarySwitch5,textBoxRotarySwitch6,textBoxRotarySwitch7,textBoxRotarySwitch8,textBoxRotarySwitch9};
-            string boxstr = new string(' ', 128);
+            string boxstr;
             int i;
 
             // Switch positions 0 and 1 are not read from the registry, so their boxes keep
@@ -309,7 +304,7 @@ namespace XPAC_Utility
         public void ReadDisplay()
         {
             UInt32 idata;
-            string boxstr = new string(' ', 128);
+            string boxstr;
 
             if (XPacNET.pac_get_CPUtype() == (int)XPacNET.EnumCPUType.ATOM)
             {
@@ -404,8 +399,7 @@ namespace XPAC_Utility
         }
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int index = 0;
-            index = tabControl.SelectedIndex;
+            int index = tabControl.SelectedIndex;
             try
             {
                 // The tab index must match the tab order in the designer. Moving a tab means
@@ -739,9 +733,7 @@ namespace XPAC_Utility
         /// </summary>
         private UInt32 GetReg(string KeyName)
         {
-            uint idata = 0;
-            idata = XPacNET.pac_RegGetDWORD(KeyName);
-            return idata;
+            return XPacNET.pac_RegGetDWORD(KeyName);
         }
 
         private void SetReg(string KeyName, string assignStr, int Length)
@@ -772,10 +764,9 @@ namespace XPAC_Utility
                 iState=XPacNET.pac_GetModuleName((byte)i,ref boxstr);
                 if (iState == 255)
                 {
-                    IntPtr serial = IntPtr.Zero;
                     // Opens the default serial port, passing an empty string as its name. Only a
                     // handle greater than zero counts as a successful open.
-                    serial = XPacNET.uart_Open("");
+                    IntPtr serial = XPacNET.uart_Open("");
                     if (serial.ToInt32() > 0)
                     {
                         byte[] out_array = new byte[32];
@@ -850,71 +841,58 @@ namespace XPAC_Utility
         }
         private int GetCPLDVersion()
         {
-            int Val;
-            int Ver = 0;
-            Ver=XPacNET.pac_inp(0xd800);
-            Val = (Ver & 0xf0)>>4;
-            return Val;
+            int Ver = XPacNET.pac_inp(0xd800);
+            return (Ver & 0xf0)>>4;
         }
 
         private void buttonBrowse1_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram1.Text);
-            textBoxProgram1.Text = filename;
+            textBoxProgram1.Text = OpenDlgEXE(textBoxProgram1.Text);
         }
 
         private void buttonBrowse2_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram2.Text);
-            textBoxProgram2.Text = filename;
+            textBoxProgram2.Text = OpenDlgEXE(textBoxProgram2.Text);
         }
 
         private void buttonBrowse3_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram3.Text);
-            textBoxProgram3.Text = filename;
+            textBoxProgram3.Text = OpenDlgEXE(textBoxProgram3.Text);
         }
 
         private void buttonBrowse4_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram4.Text);
-            textBoxProgram4.Text = filename;
+            textBoxProgram4.Text = OpenDlgEXE(textBoxProgram4.Text);
         }
 
         private void buttonBrowse5_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram5.Text);
-            textBoxProgram5.Text = filename;
+            textBoxProgram5.Text = OpenDlgEXE(textBoxProgram5.Text);
         }
 
         private void buttonBrowse6_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram6.Text);
-            textBoxProgram6.Text = filename;
+            textBoxProgram6.Text = OpenDlgEXE(textBoxProgram6.Text);
         }
 
         private void buttonBrowse7_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram7.Text);
-            textBoxProgram7.Text = filename;
+            textBoxProgram7.Text = OpenDlgEXE(textBoxProgram7.Text);
         }
 
         private void buttonBrowse8_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram8.Text);
-            textBoxProgram8.Text = filename;
+            textBoxProgram8.Text = OpenDlgEXE(textBoxProgram8.Text);
         }
 
         private void buttonBrowse9_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram9.Text);
-            textBoxProgram9.Text = filename;
+            textBoxProgram9.Text = OpenDlgEXE(textBoxProgram9.Text);
         }
 
         private void buttonBrowse10_Click(object sender, EventArgs e)
         {
-            string filename = OpenDlgEXE(textBoxProgram10.Text);
-            textBoxProgram10.Text = filename;
+            textBoxProgram10.Text = OpenDlgEXE(textBoxProgram10.Text);
         }
 
         public string OpenDlgEXE(string filename)
@@ -928,7 +906,6 @@ namespace XPAC_Utility
             {
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    filename = "";
                     filename = openFileDialog1.FileName;
                 }
             }
