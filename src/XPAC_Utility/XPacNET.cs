@@ -102,9 +102,7 @@ namespace XPAC_Utility
             byte[] BKID = new byte[32];
             _internal_api._pac_GetBackplaneID(BKID);
 
-            String ret = WideString(BKID);
-
-            return ret;
+            return WideString(BKID);
         }
 
         public static int pac_GetModuleName(byte slot, ref String strName)
@@ -126,8 +124,7 @@ namespace XPAC_Utility
             byte[] Mac = new byte[32];
 
             _internal_api._pac_GetMacAddress(LAN, Mac);
-            String result = WideString(Mac);
-            return result;
+            return WideString(Mac);
         }
 
         public static String pac_GetSDKVersion()
@@ -135,8 +132,7 @@ namespace XPAC_Utility
             byte[] SDKVersion = new byte[32];
 
             _internal_api._pac_GetSDKVersion(SDKVersion);
-            String result = WideString(SDKVersion);
-            return result;
+            return WideString(SDKVersion);
         }
 
         public static String pac_GetOSVersion()
@@ -144,8 +140,7 @@ namespace XPAC_Utility
             byte[] OSVersion = new byte[32];
 
             _internal_api._pac_GetOSVersion(OSVersion);
-            String result = WideString(OSVersion);
-            return result;
+            return WideString(OSVersion);
         }
 	
 	
@@ -153,11 +148,8 @@ namespace XPAC_Utility
         {
             Encoding ansi = Encoding.ASCII;
             Encoding unicode = Encoding.Unicode;
-            byte[] unicodeBytes;
-            byte[] ansiBytes;
-
-            unicodeBytes = unicode.GetBytes(str);
-            ansiBytes = Encoding.Convert(unicode, ansi, unicodeBytes);
+            byte[] unicodeBytes = unicode.GetBytes(str);
+            byte[] ansiBytes = Encoding.Convert(unicode, ansi, unicodeBytes);
 
             // The extra element stays zero and terminates the string for the native side.
             // Characters outside ASCII have already become '?' during conversion.
@@ -174,8 +166,7 @@ namespace XPAC_Utility
             // above 0x7F decode as '?'.
             char[] myChar = new char[ansi.GetCharCount(CharStr, 0, CharStr.Length)];
             ansi.GetChars(CharStr, 0, CharStr.Length, myChar, 0);
-            string ret = new string(myChar);
-            return ret;
+            return new string(myChar);
         }
 
         /// <summary>
