@@ -41,10 +41,10 @@ namespace XPAC_Utility
                 {
                     // Nothing is written until the IP and mask are valid: an invalid one shows a
                     // warning and stops here, so EnableDHCP is never 0 without an address.
-                    if (ep.IsMatch(textBoxIPAddress1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxIPAddress1.Text) == true)
                     {
-                        m = ep.Match(textBoxIPAddress1.Text);
-                        // Replaces the box's text with only the part the ep pattern matched, so
+                        m = ipPattern.Match(textBoxIPAddress1.Text);
+                        // Replaces the box's text with only the part ipPattern matched, so
                         // the saved value and the displayed value are the same.
                         textBoxIPAddress1.Text = m.ToString();
                     }
@@ -62,9 +62,9 @@ namespace XPAC_Utility
                         }
                         return;
                     }
-                    if (ep.IsMatch(textBoxMask1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxMask1.Text) == true)
                     {
-                        m = ep.Match(textBoxMask1.Text);
+                        m = ipPattern.Match(textBoxMask1.Text);
                         textBoxMask1.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\Subnetmask", textBoxMask1.Text, 64);
                     }
@@ -85,9 +85,9 @@ namespace XPAC_Utility
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\EnableDHCP", 0);
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
 
-                    if (ep.IsMatch(textBoxGateway1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxGateway1.Text) == true)
                     {
-                        m = ep.Match(textBoxGateway1.Text);
+                        m = ipPattern.Match(textBoxGateway1.Text);
                         textBoxGateway1.Text = m.ToString();
 
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DefaultGateway", textBoxGateway1.Text, 64);
@@ -99,9 +99,9 @@ namespace XPAC_Utility
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
 
-                    if (ep.IsMatch(textBoxDNS1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxDNS1.Text) == true)
                     {
-                        m = ep.Match(textBoxDNS1.Text);
+                        m = ipPattern.Match(textBoxDNS1.Text);
                         textBoxDNS1.Text = m.ToString();
 
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE61\\Parms\\TcpIp\\DNS", textBoxDNS1.Text, 64);
@@ -126,9 +126,9 @@ namespace XPAC_Utility
             {
                 if (radioButtonDHCP1.Checked == false)
                 {
-                    if (ep.IsMatch(textBoxIPAddress1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxIPAddress1.Text) == true)
                     {
-                        m = ep.Match(textBoxIPAddress1.Text);
+                        m = ipPattern.Match(textBoxIPAddress1.Text);
                         textBoxIPAddress1.Text = m.ToString();
                     }
                     else
@@ -145,9 +145,9 @@ namespace XPAC_Utility
                         }
                         return;
                     }
-                    if (ep.IsMatch(textBoxMask1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxMask1.Text) == true)
                     {
-                        m = ep.Match(textBoxMask1.Text);
+                        m = ipPattern.Match(textBoxMask1.Text);
                         textBoxMask1.Text = m.ToString();
 
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\Subnetmask", textBoxMask1.Text, 64);
@@ -169,9 +169,9 @@ namespace XPAC_Utility
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\EnableDHCP", 0);
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\IpAddress", textBoxIPAddress1.Text, 64);
 
-                    if (ep.IsMatch(textBoxGateway1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxGateway1.Text) == true)
                     {
-                        m = ep.Match(textBoxGateway1.Text);
+                        m = ipPattern.Match(textBoxGateway1.Text);
                         textBoxGateway1.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DefaultGateway", textBoxGateway1.Text, 64);
                     }
@@ -180,9 +180,9 @@ namespace XPAC_Utility
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
 
-                    if (ep.IsMatch(textBoxDNS1.Text) == true)
+                    if (ipPattern.IsMatch(textBoxDNS1.Text) == true)
                     {
-                        m = ep.Match(textBoxDNS1.Text);
+                        m = ipPattern.Match(textBoxDNS1.Text);
                         textBoxDNS1.Text = m.ToString();
 
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B1\\Parms\\TcpIp\\DNS", textBoxDNS1.Text, 64);
@@ -216,9 +216,9 @@ namespace XPAC_Utility
 
                 if (radioButtonDHCP2.Checked == false)
                 {
-                    if (ep.IsMatch(textBoxIPAddress2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxIPAddress2.Text) == true)
                     {
-                        m = ep.Match(textBoxIPAddress2.Text);
+                        m = ipPattern.Match(textBoxIPAddress2.Text);
                         textBoxIPAddress2.Text = m.ToString();
                     }
                     else
@@ -235,9 +235,9 @@ namespace XPAC_Utility
                         }
                         return;
                     }
-                    if (ep.IsMatch(textBoxMask2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxMask2.Text) == true)
                     {
-                        m = ep.Match(textBoxMask2.Text);
+                        m = ipPattern.Match(textBoxMask2.Text);
                         textBoxMask2.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\Subnetmask", textBoxMask2.Text, 64);
                     }
@@ -258,9 +258,9 @@ namespace XPAC_Utility
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\EnableDHCP", 0);
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
 
-                    if (ep.IsMatch(textBoxGateway2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxGateway2.Text) == true)
                     {
-                        m = ep.Match(textBoxGateway2.Text);
+                        m = ipPattern.Match(textBoxGateway2.Text);
                         textBoxGateway2.Text = m.ToString();
 
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, 64);
@@ -270,9 +270,9 @@ namespace XPAC_Utility
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
 
-                    if (ep.IsMatch(textBoxDNS2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxDNS2.Text) == true)
                     {
-                        m = ep.Match(textBoxDNS2.Text);
+                        m = ipPattern.Match(textBoxDNS2.Text);
                         textBoxDNS2.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\E1Q51CE62\\Parms\\TcpIp\\DNS", textBoxDNS2.Text, 64);
                     }
@@ -297,9 +297,9 @@ namespace XPAC_Utility
                     // On CPUs other than ATOM this port is written under the Comm\PCI\FETCE5B2\Parms
                     // key.
                     
-                    if (ep.IsMatch(textBoxIPAddress2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxIPAddress2.Text) == true)
                     {
-                        m = ep.Match(textBoxIPAddress2.Text);
+                        m = ipPattern.Match(textBoxIPAddress2.Text);
                         textBoxIPAddress2.Text = m.ToString();
                     }
                     else
@@ -316,9 +316,9 @@ namespace XPAC_Utility
                         }
                         return;
                     }
-                    if (ep.IsMatch(textBoxMask2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxMask2.Text) == true)
                     {
-                        m = ep.Match(textBoxMask2.Text);
+                        m = ipPattern.Match(textBoxMask2.Text);
                         textBoxMask2.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\Subnetmask", textBoxMask2.Text, 64);
                     }
@@ -339,9 +339,9 @@ namespace XPAC_Utility
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\EnableDHCP", 0);
                     SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\IpAddress", textBoxIPAddress2.Text, 64);
 
-                    if (ep.IsMatch(textBoxGateway2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxGateway2.Text) == true)
                     {
-                        m = ep.Match(textBoxGateway2.Text);
+                        m = ipPattern.Match(textBoxGateway2.Text);
                         textBoxGateway2.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DefaultGateway", textBoxGateway2.Text, 64);
                     }
@@ -349,9 +349,9 @@ namespace XPAC_Utility
                     {
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DefaultGateway", "", User_PWD_len);
                     }
-                    if (ep.IsMatch(textBoxDNS2.Text) == true)
+                    if (ipPattern.IsMatch(textBoxDNS2.Text) == true)
                     {
-                        m = ep.Match(textBoxDNS2.Text);
+                        m = ipPattern.Match(textBoxDNS2.Text);
                         textBoxDNS2.Text = m.ToString();
                         SetReg("HKEY_LOCAL_MACHINE\\Comm\\PCI\\FETCE5B2\\Parms\\TcpIp\\DNS", textBoxDNS2.Text, 64);
                     }

@@ -14,7 +14,7 @@ namespace XPAC_Utility
         /// last octet such as 254 is not cut to 25. The pattern is not anchored, so it can also
         /// match inside a longer string.
         /// </summary>
-        public Regex ep = new Regex(@"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)");
+        public Regex ipPattern = new Regex(@"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)\." + @"(25[0-5]|2[0-4]\d|[01]?\d\d?)");
         public string[] SlotName = new string[8] { "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules", "No Modules" };
         private FTPConfig ftpconfig = new FTPConfig(FTPAccountLimit_no, User_PWD_len);
         private int FTPAccountIdx = -1;
