@@ -153,7 +153,6 @@ namespace XPAC_Utility
             }
             else if (Parmdata == 1)
             {
-                boxstr = new StringBuilder(64);
                 radioButtonDHCP1.Checked = true;
                 textBoxIPAddress1.Text = " ";
                 textBoxMask1.Text = " ";
@@ -247,9 +246,8 @@ namespace XPAC_Utility
 
         public void ReadNetwork()
         {
-            UInt32 Parmdata = 0, Parmdata1;
-            Parmdata = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\IsEnabled");
-            Parmdata1 = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\AllowAnonymous");
+            UInt32 Parmdata = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\IsEnabled");
+            UInt32 Parmdata1 = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\AllowAnonymous");
             textBoxFTP.Text = GetReg(@"HKEY_LOCAL_MACHINE\Comm\FTPD\DefaultDir", 64);
             textBoxHTTP.Text = GetReg(@"HKEY_LOCAL_MACHINE\Comm\HTTPD\VROOTS\/\Default", 64);
             if (Parmdata == 0)
